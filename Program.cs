@@ -6,8 +6,9 @@ var type = Type.GetType (args[0]);
 var script = Activator.CreateInstance (type);
 var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 type.GetMethod ("Start", flags).Invoke (script, null);
+var update = type.GetMethod ("Update", flags);
 string line;
 while ((line = Console.ReadLine ()) != null) {
 	UnityEngine.Input.mouseDown = line == "click";
-	type.GetMethod ("Update", flags).Invoke (script, null);
+	update.Invoke (script, null);
 }
