@@ -3,10 +3,6 @@ using System;
 [Serializable]
 public class @lock : UnityEngine.MonoBehaviour
 {
-    public @lock()
-    {
-    }
-
     public virtual void Start()
     {
     }
